@@ -27,7 +27,7 @@ public class IAPManager :MonoBehaviour ,IStoreListener
     public static string PRODUCT_moto5="moto5";
     static string kProductNameAppleSubscription = "com.unity3d.subscription.new";
     static string kProductNameGooglePlaySubscription = "com.unity3d.subscription.original";
-    private static IStoreController m_StoreController;
+    internal static IStoreController m_StoreController;
 
     private static IExtensionProvider m_StoreExtensionProvider;
     public static IAPManager Instance { get; set; }

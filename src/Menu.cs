@@ -169,7 +169,7 @@ public class Menu : MonoBehaviour
 
 
 	private bool IsConnectedToGoogleServices;
-	private static IStoreController m_StoreController;
+	private static IStoreController m_StoreController { get { return IAPManager.m_StoreController; } }
 
 	void Awake()
 	{ //LoadLanguage
@@ -741,7 +741,7 @@ public class Menu : MonoBehaviour
 	}
 	public void StartButon()
 	{
-		SceneManager.LoadScene ("infinity-racer");
+		UnityEngine.SceneManagement.SceneManager.LoadScene ("infinity-racer");
 	}
 
 	/// <summary>
