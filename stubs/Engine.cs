@@ -172,20 +172,16 @@ namespace UnityEngine
 			scenes.Add ((name, build));
 		}
 
-		/// <summary>Forgets the scenes, the objects, the saved prefs, time and input: a fresh install.</summary>
+		/// <summary>Forgets the scenes, the objects, pending calls, input and the saved prefs.</summary>
 		public static void Reset ()
 		{
 			scenes.Clear ();
 			objects.Clear ();
 			invokes.Clear ();
 			destroys.Clear ();
+			keys.Clear ();
+			drawn.Clear ();
 			PlayerPrefs.values.Clear ();
-			pendingScene = scene = null;
-			quit = false;
-			acceleration = Vector3.zero;
-			Time.time = 0f;
-			Time.timeScale = 1f;
-			Camera.current = null;
 		}
 
 		/// <summary>Loads a scene by name now: the old objects go, statics stay.</summary>
