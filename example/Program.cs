@@ -74,6 +74,7 @@ public static class Scenes
 		ship.changemotorobj = new GameObject ("changemotorobj");
 		changemotor bikes = ship.changemotorobj.AddComponent<changemotor> ();
 		Fill (ship);
+		ship.comboBar.maxValue = 4f;
 		bikes.Moto1 = ship.Motor1_Don;
 		bikes.Moto2 = ship.Motor2_Don;
 		bikes.Moto3 = ship.Motor3_Don;
