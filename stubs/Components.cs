@@ -13,7 +13,6 @@ namespace UnityEngine
 		public Vector3 position;
 		public Quaternion rotation = new Quaternion (0, 0, 0, 1);
 		public Vector3 localScale = new Vector3 (1, 1, 1);
-		public new Transform transform { get { return this; } }
 		public Vector3 localPosition { get { return position; } set { position = value; } }
 		public Quaternion localRotation { get { return rotation; } set { rotation = value; } }
 		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler (value); } }
@@ -174,8 +173,8 @@ namespace UnityEngine
 
 	public static class Screen
 	{
-		public static int width { get { return Host.screenWidth; } }
-		public static int height { get { return Host.screenHeight; } }
+		public static int width { get { return 1280; } }
+		public static int height { get { return 800; } }
 	}
 
 	public class GUIStyle

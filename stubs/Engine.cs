@@ -48,7 +48,6 @@ namespace UnityEngine
 	{
 		public GameObject gameObject;
 		public Transform transform { get { return gameObject.transform; } }
-		public string tag { get { return gameObject.tag; } }
 		public T GetComponent<T> () { return gameObject.GetComponent<T> (); }
 	}
 
@@ -146,7 +145,7 @@ namespace UnityEngine
 	/// </summary>
 	public static class Host
 	{
-		public const float FrameTime = 0.02f;
+		internal const float FrameTime = 0.02f;
 		static readonly List<(string name, Action build)> scenes = new List<(string, Action)> ();
 		internal static readonly List<GameObject> objects = new List<GameObject> ();
 		internal static readonly List<(MonoBehaviour target, string method, float due)> invokes = new List<(MonoBehaviour, string, float)> ();
@@ -159,7 +158,6 @@ namespace UnityEngine
 
 		public static string scene { get; private set; }
 		public static bool quit;
-		public static int screenWidth = 1280, screenHeight = 800;
 		public static Vector3 acceleration;
 		public static SystemLanguage language = Application.CultureLanguage ();
 		/// <summary>What the last OnGUI pass drew: "label: text" and "texture: name" lines.</summary>

@@ -32,8 +32,6 @@ namespace UnityEngine
 		{
 			return a + (b - a) * Mathf.Clamp (t, 0f, 1f);
 		}
-
-		public override string ToString () { return string.Format ("({0:F1}, {1:F1}, {2:F1})", x, y, z); }
 	}
 
 	public struct Quaternion
