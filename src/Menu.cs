@@ -173,6 +173,7 @@ public class Menu : MonoBehaviour
 
 	void Awake()
 	{ //LoadLanguage
+		dil = PlayerPrefs.GetString ("Dil");
 		if (dil == null || dil == string.Empty) {
 			dil = Application.systemLanguage.ToString ();
 			PlayerPrefs.SetString ("Dil", dil);

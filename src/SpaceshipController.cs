@@ -198,8 +198,7 @@ public class SpaceshipController : MonoBehaviour
 		sollamaSayisi = 0;
 		sollamaSayisiCombo = 0;
 
-		// dil is never assigned before this line, so every scene load takes the system language
-		// and also saves it under "Dil".
+		dil = PlayerPrefs.GetString ("Dil");
 		if(dil == null || dil ==  string.Empty){
 			dil = Application.systemLanguage.ToString();
 			PlayerPrefs.SetString ("Dil", dil);

@@ -355,7 +355,7 @@ public class GarageTests : Fresh
 	[InlineData (SystemLanguage.Turkish, "Baslamak icin dokunun", "$2.49")]
 	[InlineData (SystemLanguage.German, "Zum Starten Berühren", "$5.49")]
 	[InlineData (SystemLanguage.English, "Touch to Start", "$5.49")]
-	public void MenuLabelsFollowTheLanguageWithEnglishForAnyOther (SystemLanguage language, string start, string welcomePrice)
+	public void MenuLabelsFollowTheLanguageWithEnglishForAnyOtherAndKeepTheSavedOne (SystemLanguage language, string start, string welcomePrice)
 	{
 		Host.language = language;
 		PlayerPrefs.SetString ("Kilit", "Motor5Kilit");
@@ -364,6 +364,11 @@ public class GarageTests : Fresh
 		Assert.Equal (start, labels.baslaText.text);
 		Assert.Equal (welcomePrice, labels.fiyati.text);
 		Assert.Equal ("$3.99", labels.para2.text);
+
+		Host.language = SystemLanguage.English;
+		Garage ();
+		Assert.Equal (start, DilManager.instance.baslaText.text);
+		Assert.Equal (language.ToString (), Str ("Dil"));
 	}
 
 	[Fact]

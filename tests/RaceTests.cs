@@ -313,7 +313,7 @@ public class RaceTests : Fresh
 	[InlineData (SystemLanguage.German, "Punkte", "tutEnimage")]
 	[InlineData (SystemLanguage.Turkish, "SKOR", "tuttrimage")]
 	[InlineData (SystemLanguage.English, "SCORE", "tutEnimage")]
-	public void RaceLabelsFollowTheLanguageAndTheTutorialShowsOnce (SystemLanguage language, string score, string tutorial)
+	public void RaceLabelsKeepTheSavedLanguageAndTheTutorialShowsOnce (SystemLanguage language, string score, string tutorial)
 	{
 		Host.language = language;
 		Race ();
@@ -325,8 +325,11 @@ public class RaceTests : Fresh
 		Assert.False (labels.tutFull.activeSelf);
 		Assert.Equal (5, Int ("tut"));
 
+		Host.language = SystemLanguage.English;
 		Race ();
 		Assert.False (Obj ("tutFull").activeSelf);
+		Assert.Equal (score, Obj ("DilManagerGame").GetComponent<DilManagerGame> ().skor.text);
+		Assert.Equal (language.ToString (), Str ("Dil"));
 	}
 
 	[Fact]
