@@ -42,6 +42,7 @@ public class Player : MonoBehaviour
 	{
 		originalTransform 	= transform;
 		Globals.sessionLives=Globals.defaultLives;
+		Globals.gameStatus=Globals.GameStatus.Playing;
 
 
 		if (PlayerPrefs.GetString ("com.jalvoria.forceField") == "purchased") {

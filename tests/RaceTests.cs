@@ -385,6 +385,9 @@ public class RaceTests : Fresh
 		Assert.Equal (Globals.GameStatus.Crashing, Globals.gameStatus);
 		Host.Run (260);
 		Assert.Equal (0, Count ("Spaceship_player"));
+		Race ();
+		Host.Click (1180, 650);
+		Assert.Equal (1, Count ("SpaceshipBullet(Clone)"));
 	}
 
 	[Fact]
