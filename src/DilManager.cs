@@ -381,7 +381,7 @@ public class DilManager : MonoBehaviour
         geceKilit.text = ("Nacht");
         geceSeviye.text = ("Level 18 Benötigt");
         motorBaslik.text = ("Motorrad");
-        seviye4.text = ("Kaufen");
+        seviye4.text = ("Level");
         satinAl.text = ("Kaufen");
         baslaText.text = ("Zum Starten Berühren");
         baslikM.text = ("SHOP");

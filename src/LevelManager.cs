@@ -1080,7 +1080,7 @@ public class LevelManager : MonoBehaviour
         if (level == 23)
         {
             PlayerPrefs.SetString("KariyerSecenek", "Sollama");
-            PlayerPrefs.SetFloat("SollamaZaman", 160);
+            PlayerPrefs.SetFloat("SollamaZaman", 150);
             PlayerPrefs.SetInt("TargetSollama", 23);
         }
         if (level == 24)

@@ -652,7 +652,7 @@ public class Menu : MonoBehaviour
 
 		// Yaw 260 frames the start screen. The main-menu state uses 270, set in BaslaButtonn and
 		// in the return-from-race branch below.
-		anaCam.transform.localRotation = Quaternion.Euler (anaCam.transform.rotation.x, 260, anaCam.transform.rotation.z);
+		anaCam.transform.localRotation = Quaternion.Euler (anaCam.transform.eulerAngles.x, 260, anaCam.transform.eulerAngles.z);
 
 		baslabuton.SetActive (true);
 
@@ -727,7 +727,7 @@ public class Menu : MonoBehaviour
 			baslabuton.SetActive (false);
 			anim.SetBool ("AnaMenu", true);
 
-			anaCam.transform.localRotation = Quaternion.Euler (anaCam.transform.rotation.x, 270f, anaCam.transform.rotation.z);
+			anaCam.transform.localRotation = Quaternion.Euler (anaCam.transform.eulerAngles.x, 270f, anaCam.transform.eulerAngles.z);
 			oyundan = false;
 		}
 
@@ -737,7 +737,7 @@ public class Menu : MonoBehaviour
 	{
 		baslabuton.SetActive (false);
 		anim.SetBool ("AnaMenu", true);
-		anaCam.transform.localRotation = Quaternion.Euler (anaCam.transform.rotation.x, 270f, anaCam.transform.rotation.z);
+		anaCam.transform.localRotation = Quaternion.Euler (anaCam.transform.eulerAngles.x, 270f, anaCam.transform.eulerAngles.z);
 
 	}
 	public void StartButon()
@@ -1650,9 +1650,9 @@ public class Menu : MonoBehaviour
 	{
 		PlayerPrefs.SetString ("Oyunmodu", "Free");
 		PlayerPrefs.SetInt ("CheckpointSayisi", 0);
-		// Below level 13, Free mode runs with traffic "kapali" and hides the further-options
-		// button, matching the one-way threshold in Logokontrol.
-		if (seviye >= 13) 
+		// Below level 13 without the one-way unlock, Free mode runs with traffic "kapali" and hides
+		// the further-options button, matching the one-way threshold in Logokontrol.
+		if (PlayerPrefs.GetInt ("Tekyon") > 3 || seviye >= 13) 
 		{
 			PlayerPrefs.SetString ("Trafik", "Tek");
 			ModsecimileriButonObj.SetActive (true);

@@ -25,6 +25,7 @@ public class OutlineGlowRendererSort : IComparer<OutlineGlowRenderer>
         float dist2 = (y.transform.position - currentCameraPosition).magnitude;
 
         if (dist1 > dist2) return -1;
-        else return 1;
+        else if (dist1 < dist2) return 1;
+        else return 0;
     }
 }

@@ -14,7 +14,7 @@ public class Player : MonoBehaviour
 
 	public float	shootFrequency	    = 0.1f;
 
-	private Transform	    originalTransform;
+	private Vector3	    originalPosition;
 
 	public Texture2D		live_0;
 	public Texture2D		live_1;
@@ -40,7 +40,7 @@ public class Player : MonoBehaviour
 
 	private void Start () 
 	{
-		originalTransform 	= transform;
+		originalPosition 	= transform.position;
 		Globals.sessionLives=Globals.defaultLives;
 		Globals.gameStatus=Globals.GameStatus.Playing;
 
@@ -121,7 +121,7 @@ public class Player : MonoBehaviour
 				Globals.sessionLives=0;
 
 
-				transform.position=new Vector3(transform.position.x,originalTransform.position.y,transform.position.z);
+				transform.position=new Vector3(transform.position.x,originalPosition.y,transform.position.z);
 
 
 			}

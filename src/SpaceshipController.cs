@@ -676,10 +676,10 @@ public class SpaceshipController : MonoBehaviour
 		// not.
 		if (carControls.CiftYon && CarControl.traffic == true)
 		{
-			if (terzaman.ToString().Length > 1) {
+			if (terzaman.ToString().Length > 2) {
 			terzamanText.text = string.Empty +  terzaman.ToString().Substring(0,3);
 			} else {
-				terzamanText.text = string.Empty +  terzaman.ToString().Substring(0,1);
+				terzamanText.text = string.Empty +  terzaman.ToString();
 			}
 			if (terzaman.ToString().Length > 3) {
 			terzamanText.text = string.Empty +  terzaman.ToString().Substring(0,4);

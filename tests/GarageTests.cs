@@ -260,6 +260,11 @@ public class GarageTests : Fresh
 		Tap ("TekYonButon");
 		Assert.Equal ("Tek", Str ("Trafik"));
 		Assert.True (menu.TekYonSatildi.activeSelf);
+
+		PlayerPrefs.SetInt ("Tekyon", 10);
+		Tap ("SerbestModButon");
+		Assert.Equal ("Tek", Str ("Trafik"));
+		Assert.True (menu.ModsecimileriButonObj.activeSelf);
 	}
 
 	[Fact]

@@ -452,5 +452,6 @@ public class RaceTests : Fresh
 		List<OutlineGlowRenderer> renderers = new List<OutlineGlowRenderer> { near, far };
 		renderers.Sort (sort);
 		Assert.Same (far, renderers[0]);
+		Assert.Equal (0, sort.Compare (near, near));
 	}
 }
