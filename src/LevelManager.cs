@@ -68,7 +68,6 @@ public class LevelManager : MonoBehaviour
             // Every language other than Turkish and German falls back to English.
             kontrolEN();
         }
-        int oynananlevel = PlayerPrefs.GetInt("oynananLevel");
         // GetInt returns 0 for a missing key. So 0 means no progress is saved yet, and the player
         // is started at level 1.
         levelkac = PlayerPrefs.GetInt("Level");

@@ -1134,7 +1134,6 @@ public class SpaceshipController : MonoBehaviour
 		PlayerPrefs.SetInt ("scorePuan", ToplamScore);
 
 		MaxHesapla ();
-		int levelguncel = PlayerPrefs.GetInt("scorePuan");
 		SeviyeCEK.text = string.Empty + PlayerPrefs.GetInt ("seviye");
 		SkorCEK.text = string.Empty + GittigiKm*10;
 		ToplamMesafeCek.text = string.Empty+ GittigiKm;
