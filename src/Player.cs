@@ -212,12 +212,12 @@ public class Player : MonoBehaviour
 		// On an 800-pixel-high screen, control_height is 200 and button_size is 100.
 		GUI.Label (new Rect(control_width*2,spaceBetweenControls*10,button_size, button_size),new GUIContent("LIVES"), playerGUIStyle);
 		//Shoot
-		if( GUI.Button(new Rect(Screen.width-button_size*1.5f, Screen.height - (Screen.height*0.25f*1f), button_size, button_size), string.Empty, playerShootBtnStyle)){
+		if( GUI.Button(new Rect(Screen.width-button_size*1.5f, Screen.height - control_height, button_size, button_size), string.Empty, playerShootBtnStyle)){
 
 			ShootBullet();
 		}
 		//Jump
-		if( GUI.Button(new Rect(spaceBetweenControls*10, Screen.height - (Screen.height*0.25f*1f), button_size, button_size), string.Empty, playerJumpBtnStyle)){
+		if( GUI.Button(new Rect(spaceBetweenControls*10, Screen.height - control_height, button_size, button_size), string.Empty, playerJumpBtnStyle)){
 
 			// Only one jump is allowed per ground contact. The flag is set again only by touching
 			// a Road-tagged object.
